@@ -1,0 +1,76 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Drawing;
+
+namespace Stator.libPublic.Utilities
+{
+    public class DPI
+    {
+        public float scalingFactor;
+
+        public DPI()
+        {
+            scalingFactor = getScalingFactor();
+        }
+
+        private enum DeviceCap
+        {
+            VERTRES = 10,
+            DESKTOPVERTRES = 117,
+        }
+
+        [DllImport("gdi32.dll")]
+        static extern int GetDeviceCaps(IntPtr hdc, int nIndex);
+        
+        public static float getScalingFactor()
+        { 
+            // Compares physical with logical vertical resolution, e.g. 2160 / 1080 = 2.
+            IntPtr hDC = Graphics.FromHwnd(IntPtr.Zero).GetHdc();
+            var verticalResolution = GetDeviceCaps(hDC, (int)DeviceCap.VERTRES);
+            var desktopResolution = GetDeviceCaps(hDC, (int)DeviceCap.DESKTOPVERTRES);
+            var result = 1f;
+            // A zero logical resolution would divide by zero, so it counts as factor 1.
+            if (verticalResolution == 0)
+                result = 1;
+            else result = desktopResolution/verticalResolution;
+
+            if (result != 1)
+            {
+                return result;
+            }
+            // When the resolution ratio gives 1, the factor falls back to horizontal DPI against
+            // 96, e.g. 144 / 96 = 1.5.
+            var result1 = Graphics.FromHwnd(IntPtr.Zero).DpiX /96;
+            if (result1 != 1)
+                result = result1;
+
+            return result;
+        }
+
+        public static string getResourceNameForScaling(string resourceName)
+        {
+            var dpi = getScalingFactor();
+            // Each band maps to the nearest DPI suffix; factors above 4.5 get no suffix.
+            if (dpi <= 1)
+                return resourceName;
+            if (dpi <= 1.25)
+                return resourceName + "_120DPI";
+            if (dpi <= 1.5)
+                return resourceName + "_144DPI";
+            if (dpi <= 2.5)
+                return resourceName + "_192DPI";
+            if (dpi <= 3.5)
+                return resourceName + "_288DPI";
+            if (dpi <= 4.5)
+                return resourceName + "_384DPI";
+            return resourceName;
+        }
+
+        public static Size getScaledSize(int width, int height)
+        {
+            var scalingFactor = getScalingFactor();
+            // Sizes are truncated, e.g. 15 at 1.5 gives 22.
+            return new Size() {Height = (int)(height * scalingFactor), Width = (int)(width * scalingFactor) };
+        }
+    }
+}
