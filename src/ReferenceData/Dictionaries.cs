@@ -1,6 +1,6 @@
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using Stator.libPublic.Enumerations;
+using static Stator.libPublic.ReferenceData.Enumerations;
 
 namespace Stator.libPublic.ReferenceData
 {

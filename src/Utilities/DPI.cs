@@ -25,9 +25,11 @@ namespace Stator.libPublic.Utilities
         public static float getScalingFactor()
         { 
             // Compares physical with logical vertical resolution, e.g. 2160 / 1080 = 2.
-            IntPtr hDC = Graphics.FromHwnd(IntPtr.Zero).GetHdc();
+            var graphics = Graphics.FromHwnd(IntPtr.Zero);
+            IntPtr hDC = graphics.GetHdc();
             var verticalResolution = GetDeviceCaps(hDC, (int)DeviceCap.VERTRES);
             var desktopResolution = GetDeviceCaps(hDC, (int)DeviceCap.DESKTOPVERTRES);
+            graphics.ReleaseHdc(hDC);
             var result = 1f;
             // A zero logical resolution would divide by zero, so it counts as factor 1.
             if (verticalResolution == 0)
