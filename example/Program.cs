@@ -4,7 +4,6 @@ using System.Globalization;
 using Stator.libPublic;
 using Stator.libPublic.ReferenceData;
 using Stator.libPublic.Utilities;
-using static Stator.libPublic.ReferenceData.Enumerations;
 
 namespace Example
 {
