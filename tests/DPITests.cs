@@ -1,3 +1,4 @@
+using System;
 using Stator.libPublic.Utilities;
 using Xunit;
 
@@ -13,6 +14,21 @@ namespace Stator.libPublic.Tests
         {
             Assert.Equal(1.5f, DPI.getScalingFactor());
             Assert.Equal(1.5f, new DPI().scalingFactor);
+        }
+
+        [Fact]
+        public void ScalingAboveTwoKeepsItsFraction()
+        {
+            // The stand-in answers a logical height of 400 on the 1024-pixel screen: 1024 / 400 = 2.56.
+            Environment.SetEnvironmentVariable("GDI32_VERTRES", "400");
+            try
+            {
+                Assert.Equal(2.56f, DPI.getScalingFactor());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("GDI32_VERTRES", null);
+            }
         }
 
         [Fact]

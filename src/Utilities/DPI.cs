@@ -30,11 +30,12 @@ namespace Stator.libPublic.Utilities
             var verticalResolution = GetDeviceCaps(hDC, (int)DeviceCap.VERTRES);
             var desktopResolution = GetDeviceCaps(hDC, (int)DeviceCap.DESKTOPVERTRES);
             graphics.ReleaseHdc(hDC);
+            graphics.Dispose();
             var result = 1f;
             // A zero logical resolution would divide by zero, so it counts as factor 1.
             if (verticalResolution == 0)
                 result = 1;
-            else result = desktopResolution/verticalResolution;
+            else result = (float)desktopResolution/verticalResolution;
 
             if (result != 1)
             {
@@ -42,7 +43,9 @@ namespace Stator.libPublic.Utilities
             }
             // When the resolution ratio gives 1, the factor falls back to horizontal DPI against
             // 96, e.g. 144 / 96 = 1.5.
-            var result1 = Graphics.FromHwnd(IntPtr.Zero).DpiX /96;
+            var dpiGraphics = Graphics.FromHwnd(IntPtr.Zero);
+            var result1 = dpiGraphics.DpiX /96;
+            dpiGraphics.Dispose();
             if (result1 != 1)
                 result = result1;
 
