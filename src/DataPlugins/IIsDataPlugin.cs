@@ -1,6 +1,4 @@
-using System;
 using System.Drawing;
-using StatorPluginInterfaces = Stator.libPublic.DataPlugins;
 using DataObjectInterfaces = Stator.libPublic.DataPlugins.DataObjectInterfaces;
 
 namespace Stator.libPublic.DataPlugins

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using PluginInterfaces = Stator.libPublic.Common.Interfaces;
 using DataObjectInterfaces = Stator.libPublic.DataPlugins.DataObjectInterfaces;
 

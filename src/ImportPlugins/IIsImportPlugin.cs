@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
 using PluginInterfaces = Stator.libPublic.Common.Interfaces;
 
 namespace Stator.libPublic.ImportPlugins

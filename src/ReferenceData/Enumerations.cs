@@ -1,5 +1,3 @@
-using System;
-
 namespace Stator.libPublic.ReferenceData
 {
     /// <summary>

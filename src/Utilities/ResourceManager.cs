@@ -1,4 +1,3 @@
-using System.Resources;
 using System.Reflection;
 using System.Drawing;
 namespace Stator.libPublic.Utilities

@@ -1,6 +1,3 @@
-using System.Security.Cryptography;
-using PluginInterfaces = Stator.libPublic.Common.Interfaces;
-
 namespace Stator.libPublic.DataPlugins.DataObjectInterfaces
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using PluginInterfaces = Stator.libPublic.Common.Interfaces;
 using ProtoBuf;
 
 namespace Stator.libPublic.DataPlugins.DataObjectInterfaces

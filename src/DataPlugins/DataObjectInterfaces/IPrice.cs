@@ -1,5 +1,4 @@
 using System;
-using Stator.libPublic;
 
 namespace Stator.libPublic.DataPlugins.DataObjectInterfaces
 {

@@ -1,5 +1,3 @@
-using Stator.libPublic.ReferenceData;
-
 namespace Stator.libPublic.ImportPlugins.DataObjectInterfaces
 {
     /// <summary>

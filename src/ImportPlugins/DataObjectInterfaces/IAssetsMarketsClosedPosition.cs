@@ -1,5 +1,3 @@
-using PluginInterfaces = Stator.libPublic.Common.Interfaces;
-
 namespace Stator.libPublic.ImportPlugins.DataObjectInterfaces
 {
     /// <summary>

@@ -1,7 +1,5 @@
-using Stator.libPublic.ReferenceData;
 using System;
 using System.Collections.Generic;
-using Enumerations = Stator.libPublic.ReferenceData.Enumerations;
 
 namespace Stator.libPublic.ImportPlugins.DataObjectInterfaces
 {

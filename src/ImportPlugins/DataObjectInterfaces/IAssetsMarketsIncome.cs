@@ -1,4 +1,3 @@
-using Stator.libPublic.ReferenceData;
 using System;
 using Enumerations = Stator.libPublic.ReferenceData.Enumerations;
 
