@@ -44,29 +44,29 @@ namespace Stator.libPublic.Utilities
             // When the resolution ratio gives 1, the factor falls back to horizontal DPI against
             // 96, e.g. 144 / 96 = 1.5.
             var dpiGraphics = Graphics.FromHwnd(IntPtr.Zero);
-            var result1 = dpiGraphics.DpiX /96;
+            var dpiScalingFactor = dpiGraphics.DpiX /96;
             dpiGraphics.Dispose();
-            if (result1 != 1)
-                result = result1;
+            if (dpiScalingFactor != 1)
+                result = dpiScalingFactor;
 
             return result;
         }
 
         public static string getResourceNameForScaling(string resourceName)
         {
-            var dpi = getScalingFactor();
+            var scalingFactor = getScalingFactor();
             // Each band maps to the nearest DPI suffix; factors above 4.5 get no suffix.
-            if (dpi <= 1)
+            if (scalingFactor <= 1)
                 return resourceName;
-            if (dpi <= 1.25)
+            if (scalingFactor <= 1.25)
                 return resourceName + "_120DPI";
-            if (dpi <= 1.5)
+            if (scalingFactor <= 1.5)
                 return resourceName + "_144DPI";
-            if (dpi <= 2.5)
+            if (scalingFactor <= 2.5)
                 return resourceName + "_192DPI";
-            if (dpi <= 3.5)
+            if (scalingFactor <= 3.5)
                 return resourceName + "_288DPI";
-            if (dpi <= 4.5)
+            if (scalingFactor <= 4.5)
                 return resourceName + "_384DPI";
             return resourceName;
         }
