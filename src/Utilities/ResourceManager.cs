@@ -44,8 +44,7 @@ namespace Stator.libPublic.Utilities
                 if (resource != null)
                     return resource;
                 // Falls back to the plain name when no scaled variant exists.
-                resource = _resMan.GetObject(resourceName);
-                return resource;
+                return _resMan.GetObject(resourceName);
             }
             catch
             {
@@ -70,8 +69,7 @@ namespace Stator.libPublic.Utilities
                 var resource = (Image) _resMan.GetObject(resourceNameForScaling);
                 if (resource != null)
                     return resource;
-                resource = (Image) _resMan.GetObject(resourceName);
-                return resource;
+                return (Image) _resMan.GetObject(resourceName);
             }
             catch
             {
@@ -120,8 +118,7 @@ namespace Stator.libPublic.Utilities
                 var resource = resourceManager.GetObject(resourceNameForScaling);
                 if (resource != null)
                     return resource;
-                resource = resourceManager.GetObject(resourceName);
-                return resource;
+                return resourceManager.GetObject(resourceName);
             }
             catch
             {
@@ -145,8 +142,7 @@ namespace Stator.libPublic.Utilities
                 var resource = (Image)resourceManager.GetObject(resourceNameForScaling);
                 if (resource != null)
                     return resource;
-                resource = (Image)resourceManager.GetObject(resourceName);
-                return resource;
+                return (Image)resourceManager.GetObject(resourceName);
             }
             catch
             {
